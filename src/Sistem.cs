@@ -697,7 +697,7 @@ public class Sistem : MonoBehaviour
         {
             ayatText.GetComponent<Text>().text = "ﻲﻟﺎﻌﺘﻤﻟﺍ";
             latinAyatText.GetComponent<Text>().text = "Al Muta`aalii";
-            artiAyatText.GetComponent<Text>().text = "Yang Maha Tingg";
+            artiAyatText.GetComponent<Text>().text = "Yang Maha Tinggi";
             Keterangan.GetComponent<Text>().text = "Maha Suci/Tinggi, yaitu terpelihara dari segala kekurangan dan kerendahan.";
             Meneladani.GetComponent<Text>().text = "Bila seseorang rajin membaca Yaa Muta`aalii berulang-ulang, dengan seizin Allah, Allah akan memberinya banyak kebaikan.";
         }

@@ -49,7 +49,8 @@ public class SistemTests : IDisposable
     [Fact]
     public void PickingAnotherName_ShowsItsTextsAndOnlyItsModel_WithPopUpAndSound ()
     {
-        Pilih(3);
+        Pilih(78);
+        Assert.Equal("Yang Maha Tinggi", sistem.artiAyatText.text);
         Pilih(5);
 
         string[] teks = Teks();
