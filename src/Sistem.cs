@@ -879,12 +879,12 @@ public class Sistem : MonoBehaviour
     {
         // FindGameObjectWithTag returns only one object. The code assumes at most one tagged model
         // exists at a time, which holds as long as every spawn goes through here.
-        GameObject ObjectList = GameObject.FindGameObjectWithTag("Ayat3D");
-        if(ObjectList != null)
+        GameObject AyatLama = GameObject.FindGameObjectWithTag("Ayat3D");
+        if(AyatLama != null)
         {
             // Destroy takes effect at the end of the frame, so the old and new models briefly
             // exist together. This is not visible because no later search runs in the same call.
-            Destroy(ObjectList);
+            Destroy(AyatLama);
         }
         // KoleksiAyat[ID] throws if ID is at or beyond the array length. The dropdown must not
         // offer more entries than the array holds.
