@@ -918,7 +918,7 @@ public class Sistem : MonoBehaviour
     public void GantiAyat ()
     {
         // TMP_Dropdown.value is zero-based, so option 0 maps to ID 0. The option order in the
-        // dropdown must match the branch order below and both arrays.
+        // dropdown must match the branch order in setPenjelasan and both arrays.
         ID = myDrop.value;
         SpawnObject();
         setPenjelasan();
